@@ -1,0 +1,10 @@
+namespace Caratula
+{
+    public static class ClienteDA
+    {
+        public static Cliente GetCliente(string CUIT)
+        {
+            return Access.Leer<Cliente>().Find(c => c.CUIT == CUIT);
+        }
+    }
+}
