@@ -16,9 +16,7 @@ namespace ReporteCaratulaLib
         {
             // An empty ID fails here, before any data-layer call is made.
             ThrowIfNullOrEmpty(IDAduana);
-            Caratula.Aduana Aduana = AduanaDA.GetAduana(IDAduana);
-
-            return Aduana;
+            return AduanaDA.GetAduana(IDAduana);
         }
 
         /// <summary>
@@ -27,9 +25,7 @@ namespace ReporteCaratulaLib
         public static List<Caratula.Aduana> ObtenerAduanas()
         {
 
-            List<Caratula.Aduana> listAduana = AduanaDA.GetListAduana();
-
-            return listAduana;
+            return AduanaDA.GetListAduana();
 
         }
 
@@ -39,9 +35,7 @@ namespace ReporteCaratulaLib
             // A null or empty CUIT throws before reaching ClienteDA.
             ThrowIfNullOrEmpty(CUIT);
 
-            Caratula.Cliente cliente = ClienteDA.GetCliente(CUIT);
-
-            return cliente;
+            return ClienteDA.GetCliente(CUIT);
         }
 
         public static Caratula.DatosCaratula GetCaratula(string Interno)
@@ -49,9 +43,7 @@ namespace ReporteCaratulaLib
             // An empty internal file number is rejected before the cover sheet loads.
             ThrowIfNullOrEmpty(Interno);
 
-            Caratula.DatosCaratula cara = Caratula.Access.LoadCaratula(Interno);
-
-            return cara;
+            return Caratula.Access.LoadCaratula(Interno);
 
         }
 
